@@ -62,6 +62,7 @@ namespace WindowsFormsApplication1
                 try
                 {
                     dirs = System.IO.Directory.GetDirectories(samplepath, "@*", System.IO.SearchOption.TopDirectoryOnly);
+                    checkedListBox1.Items.Clear();
 
                     foreach (string dir in dirs)
                     {
