@@ -35,15 +35,15 @@ namespace WindowsFormsApplication1
              
                 
                 int x;
-                if ( m.armapath.Contains("arma.exe") )
+                if ( m.armapath.ToLower().Contains("arma.exe") )
                 {
                     x = 8;
                 }
-                else if ( m.armapath.Contains("arma2.exe") )
+                else if ( m.armapath.ToLower().Contains("arma2.exe") )
                 {
                     x = 9;
                 }
-                else if (m.armapath.Contains("arma2oa.exe"))
+                else if (m.armapath.ToLower().Contains("arma2oa.exe"))
                 {
                     x = 11;
                 }

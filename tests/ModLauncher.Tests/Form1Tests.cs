@@ -26,7 +26,7 @@ namespace WindowsFormsApplication1
         [Fact]
         public void ChoosingTheExecutableListsTheModsBesideItOnce()
         {
-            string exe = Game("arma2oa.exe", "@ACE", "@CBA", "Addons");
+            string exe = Game("ArmA2OA.exe", "@ACE", "@CBA", "Addons");
             File.WriteAllText(exe, "");
             var form = new Form1();
 
