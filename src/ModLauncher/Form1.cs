@@ -22,52 +22,52 @@ namespace WindowsFormsApplication1
         // button for choosing Armapath, then showing all mods in the @xxx format from the directory
         private void gobutton_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog2 = new OpenFileDialog();
+            OpenFileDialog dialog = new OpenFileDialog();
 
         
-           dialog2.InitialDirectory = "C:";
-            dialog2.Multiselect = false;
-            if (dialog2.ShowDialog() == DialogResult.OK)
+           dialog.InitialDirectory = "C:";
+            dialog.Multiselect = false;
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                textBox1.Text = dialog2.FileName;
-                m.armapath = dialog2.FileName.ToString();
+                textBox1.Text = dialog.FileName;
+                m.armapath = dialog.FileName.ToString();
              
              
                 
-                int x;
+                int exenamelength;
                 if ( m.armapath.ToLower().Contains("arma.exe") )
                 {
-                    x = 8;
+                    exenamelength = 8;
                 }
                 else if ( m.armapath.ToLower().Contains("arma2.exe") )
                 {
-                    x = 9;
+                    exenamelength = 9;
                 }
                 else if (m.armapath.ToLower().Contains("arma2oa.exe"))
                 {
-                    x = 11;
+                    exenamelength = 11;
                 }
                 else
                 {
-                    x = 0;
+                    exenamelength = 0;
                     MessageBox.Show("Error: Could not find executables!");
-                    dialog2.Dispose();
+                    dialog.Dispose();
                 }
               
-                   string samplepath = m.armapath.Remove( m.armapath.Length - x,x);
+                   string armafolder = m.armapath.Remove( m.armapath.Length - exenamelength,exenamelength);
                  
 
                  // get list of all dirs in format @xxx in the given executable path
                 string[] dirs = null;
                 try
                 {
-                    dirs = System.IO.Directory.GetDirectories(samplepath, "@*", System.IO.SearchOption.TopDirectoryOnly);
+                    dirs = System.IO.Directory.GetDirectories(armafolder, "@*", System.IO.SearchOption.TopDirectoryOnly);
                     checkedListBox1.Items.Clear();
 
                     foreach (string dir in dirs)
                     {
                        // add mod names to checklist, also cut the path to only the short @xxx format
-                        checkedListBox1.Items.Add(dir.Remove(0,samplepath.Length), false);
+                        checkedListBox1.Items.Add(dir.Remove(0,armafolder.Length), false);
                     }
                 }
                 catch (Exception err)
