@@ -30,7 +30,7 @@ namespace WindowsFormsApplication1
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 textBox1.Text = dialog.FileName;
-                m.armapath = dialog.FileName.ToString();
+                m.armapath = dialog.FileName;
              
              
                 
